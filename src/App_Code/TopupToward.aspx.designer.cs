@@ -1,0 +1,3 @@
+public partial class Account_TopupToward {
+    protected global::System.Web.UI.WebControls.Repeater repIssusers;
+}
